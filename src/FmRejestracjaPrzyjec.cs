@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using SelroTro.ModulBazowy;
 using SelroTro.Komponenty.TreeList;
-using SelroTro.Kontrahenci;
-using SelroTro.Dokumenty;
 using SelroTro.Ogolne;
 using SelroTro.Komponenty;
 using SelroTro.ObiektyDanych;
@@ -309,10 +307,10 @@ namespace SelroTro.ObslugaMagazynu
             ZWMagazyn mag = new ZWMagazyn();
             decimal MozliwaIlosc = mag.ZwrocIloscMozliwaDoZwrotu(Art_id, Kontr_id);
 
-            // Blocks scanning an article the counterparty has nothing left to return. Only zero is
-            // rejected here, and each scan adds a new position with quantity 1 without checking
-            // this limit further.
-            if (MozliwaIlosc == 0)
+            // Blocks scanning an article the counterparty has nothing left to return (zero or
+            // less). Each scan adds a new position with quantity 1 without checking this limit
+            // further.
+            if (MozliwaIlosc <= 0)
             {
                 MessageBox.Show("Brak możliwości zwrotu artykułu");
                 CleanTextBox(this.barCodeTb, true);

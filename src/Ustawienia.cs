@@ -6,8 +6,6 @@ using System.Xml.Serialization;
 using System.IO;
 using SelroTro.ModulBazowy;
 using SelroTro.Komponenty.TreeList;
-using SelroTro.Kontrahenci;
-using SelroTro.Dokumenty;
 using SelroTro.Ogolne;
 using SelroTro.Komponenty;
 using SelroTro.Artykuly;
