@@ -19,8 +19,8 @@ CREATE TABLE wydanie_poz (
     poz_id INTEGER PRIMARY KEY,
     wydanie_id INTEGER NOT NULL REFERENCES wydanie (wydanie_id),
     art_id INTEGER NOT NULL REFERENCES artykul (art_id),
-    ilosc REAL NOT NULL,
-    ilosc_do_wydania REAL,
+    ilosc DECIMAL NOT NULL,
+    ilosc_do_wydania DECIMAL,
     uzyt_id INTEGER
 );
 
@@ -36,5 +36,5 @@ CREATE TABLE zwrot_poz (
     pozzwr_id INTEGER PRIMARY KEY,
     zwrot_id INTEGER NOT NULL REFERENCES zwrot (zwrot_id),
     art_id INTEGER NOT NULL REFERENCES artykul (art_id),
-    ilosc REAL NOT NULL
+    ilosc DECIMAL NOT NULL
 );
