@@ -29,11 +29,11 @@ namespace SelroTro.ObslugaMagazynu.Tests
             "INSERT INTO zwrot_poz VALUES (1, 1, 3, 1);";
 
         private readonly string katalogPoczatkowy = Environment.CurrentDirectory;
+        private readonly string katalog = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
         private Timer timer;
 
         protected TestBazy()
         {
-            string katalog = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
             Directory.CreateDirectory(katalog);
             Environment.CurrentDirectory = katalog;
             Wykonaj(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Baza.sql")) + Dane);
@@ -45,6 +45,7 @@ namespace SelroTro.ObslugaMagazynu.Tests
             if (timer != null) timer.Dispose();
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
             Environment.CurrentDirectory = katalogPoczatkowy;
+            Directory.Delete(katalog, true);
         }
 
         protected static object Wykonaj(string sql)
