@@ -160,16 +160,19 @@ namespace SelroTro.ObslugaMagazynu
         private void btArtykul_Click(object sender, EventArgs e)
         {
 
-            FmArtykuly frm = new FmArtykuly(new object());
-            frm.Tag = CLModuly.ListaModulow["Artykuly"];
-            frm.Wybor_Enter = true;
-            if (frm.ShowDialog() != DialogResult.OK) return;
-            CLArtykul art = frm.ZwrocWybranyArtykul();
-            FmSzczegolyPrzyjecia frmDodajDoZwrotu = new FmSzczegolyPrzyjecia(art.Art_id, art.Prefiks, art.Indeks, Kontr_id,0);
-                                                  
-            if (frmDodajDoZwrotu.ShowDialog() != DialogResult.OK) return;
-            //Pytanie o ilość do zwrotu, dodanie do listy wybranego artykułu i zapisanie do pozycji protokolu zwrotu
-            DodajPozycjeDoZwrotu(art, frmDodajDoZwrotu.ZwrocIloscDoZwrotu());
+            using (FmArtykuly frm = new FmArtykuly(new object()))
+            {
+                frm.Tag = CLModuly.ListaModulow["Artykuly"];
+                frm.Wybor_Enter = true;
+                if (frm.ShowDialog() != DialogResult.OK) return;
+                CLArtykul art = frm.ZwrocWybranyArtykul();
+                using (FmSzczegolyPrzyjecia frmDodajDoZwrotu = new FmSzczegolyPrzyjecia(art.Art_id, art.Prefiks, art.Indeks, Kontr_id,0))
+                {
+                    if (frmDodajDoZwrotu.ShowDialog() != DialogResult.OK) return;
+                    //Pytanie o ilość do zwrotu, dodanie do listy wybranego artykułu i zapisanie do pozycji protokolu zwrotu
+                    DodajPozycjeDoZwrotu(art, frmDodajDoZwrotu.ZwrocIloscDoZwrotu());
+                }
+            }
         }
 
         /// <summary>
@@ -226,22 +229,24 @@ namespace SelroTro.ObslugaMagazynu
         {
             if (clvListaPozycji.SelectedItems.Count == 0) return;
             CLArtykul art = (CLArtykul)(clvListaPozycji.SelectedItems[0].Tag);
-            FmSzczegolyPrzyjecia frmDodajDoZwrotu = new FmSzczegolyPrzyjecia(art.Art_id, art.Prefiks, art.Indeks, 
-                Kontr_id, decimal.Parse(clvListaPozycji.SelectedItems[0].SubItems[((int)KolumnyPozycje.ILOSC)].Text));
-            if (frmDodajDoZwrotu.ShowDialog() != DialogResult.OK) return;
-            ZWMagazyn mag = new ZWMagazyn();
-            // jeżeli ilość wpisana różna od 0 to edytujemy jeżeli = 0 to usuwamy
-            if (frmDodajDoZwrotu.ZwrocIloscDoZwrotu() != 0)
+            using (FmSzczegolyPrzyjecia frmDodajDoZwrotu = new FmSzczegolyPrzyjecia(art.Art_id, art.Prefiks, art.Indeks, 
+                Kontr_id, decimal.Parse(clvListaPozycji.SelectedItems[0].SubItems[((int)KolumnyPozycje.ILOSC)].Text)))
             {
-                mag.EdytujPozycjeZwrotu(clvListaPozycji.SelectedItems[0].Id
-                    , frmDodajDoZwrotu.ZwrocIloscDoZwrotu());
-                clvListaPozycji.SelectedItems[0].SubItems[((int)KolumnyPozycje.ILOSC)].Text
-                    = frmDodajDoZwrotu.ZwrocIloscDoZwrotu().ToString();
-            }
-            else
-            {
-                mag.UsunPozycjeZwrotu(clvListaPozycji.SelectedItems[0].Id);
-                clvListaPozycji.Items.Remove(clvListaPozycji.SelectedItems[0]);
+                if (frmDodajDoZwrotu.ShowDialog() != DialogResult.OK) return;
+                ZWMagazyn mag = new ZWMagazyn();
+                // jeżeli ilość wpisana różna od 0 to edytujemy jeżeli = 0 to usuwamy
+                if (frmDodajDoZwrotu.ZwrocIloscDoZwrotu() != 0)
+                {
+                    mag.EdytujPozycjeZwrotu(clvListaPozycji.SelectedItems[0].Id
+                        , frmDodajDoZwrotu.ZwrocIloscDoZwrotu());
+                    clvListaPozycji.SelectedItems[0].SubItems[((int)KolumnyPozycje.ILOSC)].Text
+                        = frmDodajDoZwrotu.ZwrocIloscDoZwrotu().ToString();
+                }
+                else
+                {
+                    mag.UsunPozycjeZwrotu(clvListaPozycji.SelectedItems[0].Id);
+                    clvListaPozycji.Items.Remove(clvListaPozycji.SelectedItems[0]);
+                }
             }
                 
            
@@ -271,8 +276,9 @@ namespace SelroTro.ObslugaMagazynu
 
         private void confirmBarCodeBt_Click(object sender, EventArgs e)
         {
-            string barCode = this.barCodeTb.Text;
-            // The checksum is verified on the upper-cased code before any prefix is stripped.
+            // Code 39 has no lower case, so the code is upper-cased once: the checksum, the prefix
+            // strip and the article lookup all see the same text.
+            string barCode = this.barCodeTb.Text.ToUpper();
             if (!CLOgolne.PrzeliczSumeKontrolna(barCode.ToUpper()))
             {
                 MessageBox.Show("Błąd weryfikacji kodu kreskowego");

@@ -53,12 +53,15 @@ namespace SelroTro.ObslugaMagazynu
             }
             int poz_id = clvPozycje.SelectedItems[0].Id;
             DataRow row = (DataRow)clvPozycje.SelectedItems[0].Tag;
-            FmEdytujIlosc fm = new FmEdytujIlosc(row["prefiks"].ToString(), row["indeks"].ToString(), decimal.Parse(row["ilosc"].ToString()));
-            if (fm.ShowDialog() != DialogResult.OK)
+            decimal _nowaIlosc;
+            using (FmEdytujIlosc fm = new FmEdytujIlosc(row["prefiks"].ToString(), row["indeks"].ToString(), decimal.Parse(row["ilosc"].ToString())))
             {
-                return;
+                if (fm.ShowDialog() != DialogResult.OK)
+                {
+                    return;
+                }
+                _nowaIlosc = fm.ZwrocIloscDoWydania();
             }
-            decimal _nowaIlosc = fm.ZwrocIloscDoWydania();
             // An item edited twice keeps only its latest quantity.
             if (!pozycjeKoryg.ContainsKey(poz_id))
             {
