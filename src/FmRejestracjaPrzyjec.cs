@@ -279,7 +279,7 @@ namespace SelroTro.ObslugaMagazynu
             // Code 39 has no lower case, so the code is upper-cased once: the checksum, the prefix
             // strip and the article lookup all see the same text.
             string barCode = this.barCodeTb.Text.ToUpper();
-            if (!CLOgolne.PrzeliczSumeKontrolna(barCode.ToUpper()))
+            if (!CLOgolne.PrzeliczSumeKontrolna(barCode))
             {
                 MessageBox.Show("Błąd weryfikacji kodu kreskowego");
                 CleanTextBox(this.barCodeTb, true);
