@@ -85,7 +85,6 @@ namespace SelroTro.ObslugaMagazynu
         /// <returns>Ustawienia odczytane z pliku lub domyślne</returns>
         public static Ustawienia PobierzUstawienia()
         {
-            XDocument xml = new XDocument();
             Ustawienia Ustawienia = null;
 
             //gdy istnieje plik xml z konfiguracją to pobierz dane
